@@ -3,6 +3,8 @@ using UnityEditor.Build;
 using UnityEditor.Build.Reporting;
 using UnityEngine;
 
+namespace Emscripten;
+
 public class PreBuildProcessing : IPreprocessBuildWithReport
 {
     // This method will be called just before the build process starts
