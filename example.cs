@@ -1,4 +1,4 @@
-// Does the editor's part of a build of the scenes given.
+// Runs the pre-build steps on the given scenes.
 #:project .
 using UnityEditor;
 
